@@ -1,0 +1,1 @@
+<%@ Application Inherits="ImageUploadingService.Global" Language="C#" %>

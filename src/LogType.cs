@@ -1,0 +1,7 @@
+namespace ImageUploadingService
+{
+    public enum LogType
+    {
+        Info
+    }
+}
