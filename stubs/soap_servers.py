@@ -1,9 +1,11 @@
-# Stand-in for the document management SOAP server, which can't be had here:
-# answers GetDocumentPath on the port that src/Web.config names for it, from
+# Stand-ins for the two SOAP servers that can't be had here: the document
+# management server (GetDocumentPath) and the KMS app server (GetKMSConfig).
+# Each listens on the port that src/Web.config names for it and answers from
 # stubs/data.json; relative folders resolve against the repository and are made.
 import json
 import os
 import sys
+import threading
 import xml.etree.ElementTree as ET
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
 from urllib.parse import urlparse
@@ -14,6 +16,7 @@ ROOT = os.path.dirname(HERE)
 DATA = json.load(open(os.path.join(HERE, "data.json")))
 RESPONSE_NS = "http://schemas.datacontract.org/2004/07/HighriseResponse"
 DOCUMENT_NS = "http://schemas.datacontract.org/2004/07/HighriseEntity.DocumentManagement"
+KMS_NS = "http://schemas.datacontract.org/2004/07/KMSAPI"
 
 
 def folder(relative):
@@ -33,6 +36,15 @@ def get_document_path(body):
                   "<b:Default_Location>%s</b:Default_Location></b:Document></a:lstDocuments>"
                   % (DOCUMENT_NS, escape(folder(relative))))
     return "<GetDocumentPathResult xmlns:a=\"%s\">%s</GetDocumentPathResult>" % (RESPONSE_NS, result)
+
+
+def get_kms_config(body):
+    entries = ""
+    if DATA.get("kms_folder"):
+        entries = ("<a:DocumentEntity><a:Document_Path>%s</a:Document_Path></a:DocumentEntity>"
+                   % escape(folder(DATA["kms_folder"])))
+    return ("<GetKMSConfigResult xmlns:a=\"%s\"><a:DocumentEntityData>%s</a:DocumentEntityData>"
+            "</GetKMSConfigResult>" % (KMS_NS, entries))
 
 
 def handler(operations):
@@ -68,7 +80,13 @@ def port(setting):
 
 
 if __name__ == "__main__":
-    server = ThreadingHTTPServer(("127.0.0.1", port("ImageUploadingService_DocumentManagementService_DocumentManagementService")),
-                                 handler({"GetDocumentPath": get_document_path}))
-    print("stand-in listening on", server.server_address[1], file=sys.stderr, flush=True)
-    server.serve_forever()
+    servers = [
+        ThreadingHTTPServer(("127.0.0.1", port("ImageUploadingService_DocumentManagementService_DocumentManagementService")),
+                            handler({"GetDocumentPath": get_document_path})),
+        ThreadingHTTPServer(("127.0.0.1", port("ImageUploadingService_KMSAPI_AppService")),
+                            handler({"GetKMSConfig": get_kms_config})),
+    ]
+    for server in servers[1:]:
+        threading.Thread(target=server.serve_forever, daemon=True).start()
+    print("stand-ins listening on", [s.server_address[1] for s in servers], file=sys.stderr, flush=True)
+    servers[0].serve_forever()

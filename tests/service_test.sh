@@ -61,5 +61,18 @@ post PostImage "fileName=unknown-$ID.png&Ext=png&Path=p&doctypeID=99&GUID=1" "$W
 check "PostImage unknown type reply" '[ "$REPLY" = "$EMPTY" ]'
 check "PostImage unknown type nothing written" '[ -z "$(find "$ROOT/uploads" -name "unknown-$ID.png")" ]'
 
+# PostDataKMS: files land in the folder that the KMS server names
+post PostDataKMS "fileName=one-$ID.jpg&Ext=jpg&Path=p&doctypeID=1&GUID=1" "$WORK/one.jpg"
+check "PostDataKMS first reply" '[ "$REPLY" = "$RECEIVED" ]'
+check "PostDataKMS first file" 'cmp -s "$WORK/one.jpg" "$KMS/one-$ID.jpg"'
+post PostDataKMS "fileName=two-$ID.png&Ext=png&Path=p&doctypeID=1&GUID=1" "$WORK/two.png"
+check "PostDataKMS second reply" '[ "$REPLY" = "$RECEIVED" ]'
+check "PostDataKMS second file" 'cmp -s "$WORK/two.png" "$KMS/two-$ID.png"'
+
+# PostDataKMS: a name leaving the folder is an HTTP error and writes nothing
+post PostDataKMS "fileName=../escaped-$ID.png&Ext=png&Path=p&doctypeID=1&GUID=1" "$WORK/two.png"
+check "PostDataKMS .. error" '[ "$CODE" -ge 400 ]'
+check "PostDataKMS .. nothing written" '[ -z "$(find "$ROOT/uploads" -name "escaped-$ID.png")" ]'
+
 echo "$PASSED passed, $FAILED failed"
 [ "$FAILED" -eq 0 ]
