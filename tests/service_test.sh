@@ -30,7 +30,7 @@ check()
 
 log_count()
 {
-    grep -c -F "$1" "$LOG" 2>/dev/null || true
+    cat "$LOG" 2>/dev/null | grep -c -F "$1"
 }
 
 head -c 100000 /dev/urandom > "$WORK/one.jpg"
