@@ -84,31 +84,37 @@ namespace ImageUploadingService
 
            string logPathName = Path.Combine(HostingEnvironment.ApplicationPhysicalPath,"AppLog",string.Format("{0:yyyy-MM-dd}", DateTime.Now) + " LogHR.log");
 
-           string logline = string.Format("{0:yyyy-MM-dd hh:mm:ss} __ {1}", DateTime.Now, logType + " : " + strContent);
+           string logline = string.Format("{0:yyyy-MM-dd HH:mm:ss} __ {1}", DateTime.Now, logType + " : " + strContent);
 
-           if (!File.Exists(logPathName))
+           lock (padlock)
 
            {
 
-               using (StreamWriter w = File.CreateText(logPathName))
+               if (!File.Exists(logPathName))
 
                {
 
-                   w.WriteLine(logline);
+                   using (StreamWriter w = File.CreateText(logPathName))
+
+                   {
+
+                       w.WriteLine(logline);
+
+                   }
 
                }
 
-           }
-
-           else
-
-           {
-
-               using (StreamWriter w = File.AppendText(logPathName))
+               else
 
                {
 
-                   w.WriteLine(logline);
+                   using (StreamWriter w = File.AppendText(logPathName))
+
+                   {
+
+                       w.WriteLine(logline);
+
+                   }
 
                }
 
