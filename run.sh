@@ -21,7 +21,8 @@ start()
     mkdir -p "$RUN"
     trap stop EXIT
     trap 'exit 130' INT TERM
-    python3 "$ROOT/stubs/soap_servers.py" >"$RUN/stubs.log" 2>&1 &
+    cp "$ROOT/stubs/data.json" "$RUN/data.json"
+    python3 "$ROOT/stubs/soap_servers.py" "$RUN/data.json" >"$RUN/stubs.log" 2>&1 &
     PIDS+=($!)
     fastcgi-mono-server4 /applications=/:"$ROOT/src" /socket=tcp:127.0.0.1:$FASTCGI_PORT >"$RUN/fastcgi.log" 2>&1 &
     PIDS+=($!)

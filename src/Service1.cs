@@ -49,9 +49,10 @@ namespace ImageUploadingService
 
                 if (ResponsePath.IsSuccess)
                 {
-                    FileStream fileStream = new FileStream(ResolveUploadPath(ResponsePath.lstDocuments[0].Default_Location.ToString().Trim(), fileName), FileMode.Create);
-                    stream.CopyTo(fileStream);
-                    fileStream.Close();
+                    using (FileStream fileStream = new FileStream(ResolveUploadPath(ResponsePath.lstDocuments[0].Default_Location.ToString().Trim(), fileName), FileMode.Create))
+                    {
+                        stream.CopyTo(fileStream);
+                    }
                     stream.Close();
                     response = "Recieved the image on server";
                     LstLogCh.Log(LogType.Info, response);
@@ -78,13 +79,15 @@ namespace ImageUploadingService
 
             if(ResponsePath.DocumentEntityData.Length > 0)
             {
-                FileStream fileStream = new FileStream(ResolveUploadPath(ResponsePath.DocumentEntityData[0].Document_Path, fileName), FileMode.Create);
-                stream.CopyTo(fileStream);
-                fileStream.Close();
+                using (FileStream fileStream = new FileStream(ResolveUploadPath(ResponsePath.DocumentEntityData[0].Document_Path, fileName), FileMode.Create))
+                {
+                    stream.CopyTo(fileStream);
+                }
                 stream.Close();
+                return "Recieved the image on server";
             }
 
-            return "Recieved the image on server";
+            return "";
         }
 
         private static string ResolveUploadPath(string baseLocation, string fileName)

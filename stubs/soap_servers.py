@@ -1,7 +1,8 @@
 # Stand-ins for the two SOAP servers that can't be had here: the document
 # management server (GetDocumentPath) and the KMS app server (GetKMSConfig).
-# Each listens on the port that src/Web.config names for it and answers from
-# stubs/data.json; relative folders resolve against the repository and are made.
+# Each listens on the port that src/Web.config names for it and answers from the
+# data file given as argument (stubs/data.json by default), read at each call;
+# relative folders resolve against the repository and are made.
 import json
 import os
 import sys
@@ -13,10 +14,15 @@ from xml.sax.saxutils import escape
 
 HERE = os.path.dirname(os.path.abspath(__file__))
 ROOT = os.path.dirname(HERE)
-DATA = json.load(open(os.path.join(HERE, "data.json")))
+DATA_FILE = sys.argv[1] if len(sys.argv) > 1 else os.path.join(HERE, "data.json")
 RESPONSE_NS = "http://schemas.datacontract.org/2004/07/HighriseResponse"
 DOCUMENT_NS = "http://schemas.datacontract.org/2004/07/HighriseEntity.DocumentManagement"
 KMS_NS = "http://schemas.datacontract.org/2004/07/KMSAPI"
+
+
+def data():
+    with open(DATA_FILE) as f:
+        return json.load(f)
 
 
 def folder(relative):
@@ -27,7 +33,7 @@ def folder(relative):
 
 def get_document_path(body):
     doc_type = next((e.text for e in body.iter() if e.tag.endswith("}DocType_Id")), None)
-    relative = DATA["document_types"].get((doc_type or "").strip())
+    relative = data()["document_types"].get((doc_type or "").strip())
     if relative is None:
         result = ("<a:ClientMessage>Unknown document type %s</a:ClientMessage>"
                   "<a:IsSuccess>false</a:IsSuccess><a:lstDocuments i:nil=\"true\"/>" % escape(str(doc_type)))
@@ -39,10 +45,10 @@ def get_document_path(body):
 
 
 def get_kms_config(body):
-    entries = ""
-    if DATA.get("kms_folder"):
+    entries, kms_folder = "", data().get("kms_folder")
+    if kms_folder:
         entries = ("<a:DocumentEntity><a:Document_Path>%s</a:Document_Path></a:DocumentEntity>"
-                   % escape(folder(DATA["kms_folder"])))
+                   % escape(folder(kms_folder)))
     return ("<GetKMSConfigResult xmlns:a=\"%s\"><a:DocumentEntityData>%s</a:DocumentEntityData>"
             "</GetKMSConfigResult>" % (KMS_NS, entries))
 

@@ -69,6 +69,12 @@ post PostDataKMS "fileName=two-$ID.png&Ext=png&Path=p&doctypeID=1&GUID=1" "$WORK
 check "PostDataKMS second reply" '[ "$REPLY" = "$RECEIVED" ]'
 check "PostDataKMS second file" 'cmp -s "$WORK/two.png" "$KMS/two-$ID.png"'
 
+# PostDataKMS: when the KMS server names no folder, the reply doesn't say the file was received
+echo '{"document_types": {}}' > "$ROOT/.run/data.json"
+post PostDataKMS "fileName=none-$ID.png&Ext=png&Path=p&doctypeID=1&GUID=1" "$WORK/two.png"
+cp "$ROOT/stubs/data.json" "$ROOT/.run/data.json"
+check "PostDataKMS no folder reply" '[ "$REPLY" = "$EMPTY" ]'
+
 # PostDataKMS: a name leaving the folder is an HTTP error and writes nothing
 post PostDataKMS "fileName=../escaped-$ID.png&Ext=png&Path=p&doctypeID=1&GUID=1" "$WORK/two.png"
 check "PostDataKMS .. error" '[ "$CODE" -ge 400 ]'
