@@ -32,7 +32,7 @@ namespace ImageUploadingService
         {
 
             
-            Logger LstLogCh = Logger.GetInstance;
+            Logger logger = Logger.GetInstance;
             string response = "";
             DocumentManagementService.DocumentResponse ResponsePath = new DocumentManagementService.DocumentResponse();
             DocumentManagementService.DocumentFilter DocInput = new DocumentManagementService.DocumentFilter();
@@ -55,14 +55,14 @@ namespace ImageUploadingService
                     }
                     stream.Close();
                     response = "Recieved the image on server";
-                    LstLogCh.Log(LogType.Info, response);
+                    logger.Log(LogType.Info, response);
                 }
-                LstLogCh.Log(LogType.Info, response);
+                logger.Log(LogType.Info, response);
             }
             catch (Exception ex)
             {
               
-                    LstLogCh.Log(LogType.Info, ex.Message);
+                    logger.Log(LogType.Info, ex.Message);
                 
             }
 
