@@ -34,7 +34,7 @@ namespace ImageUploadingService
             
             Logger logger = Logger.GetInstance;
             string response = "";
-            DocumentManagementService.DocumentResponse ResponsePath = new DocumentManagementService.DocumentResponse();
+            DocumentManagementService.DocumentResponse ResponsePath;
             DocumentManagementService.DocumentFilter DocInput = new DocumentManagementService.DocumentFilter();
 
             try
@@ -49,7 +49,7 @@ namespace ImageUploadingService
 
                 if (ResponsePath.IsSuccess)
                 {
-                    using (FileStream fileStream = new FileStream(ResolveUploadPath(ResponsePath.lstDocuments[0].Default_Location.ToString().Trim(), fileName), FileMode.Create))
+                    using (FileStream fileStream = new FileStream(ResolveUploadPath(ResponsePath.lstDocuments[0].Default_Location.Trim(), fileName), FileMode.Create))
                     {
                         stream.CopyTo(fileStream);
                     }
@@ -68,14 +68,13 @@ namespace ImageUploadingService
 
             
             
-            return (response);
+            return response;
         }
 
         public string PostDataKMS(Stream stream, String fileName, string Ext, string Path, string doctypeID, int GUID)
         {
             KMSAPI.AppService settingClient = new KMSAPI.AppService();
-            KMSAPI.DocumentResponse ResponsePath = new KMSAPI.DocumentResponse();
-            ResponsePath = settingClient.GetKMSConfig();
+            KMSAPI.DocumentResponse ResponsePath = settingClient.GetKMSConfig();
 
             if(ResponsePath.DocumentEntityData.Length > 0)
             {
